@@ -3,6 +3,8 @@ using UnityEngine;
 
 [Serializable]
 public partial class EnemyAI : MonoBehaviour {
+	public float seeDistance;
+	public bool isChasing;
 
 	public EnemyAI() {
 		seeDistance = 50;
@@ -13,8 +15,12 @@ public partial class EnemyAI : MonoBehaviour {
 	public virtual void Update () {
 		GameObject[] players;
 		players = GameObject.FindGameObjectsWithTag("Player");
+		if (players.Length == 0) {
+			isChasing = false;
+			return;
+		}
+		Array.Sort(Array.ConvertAll(players, p => Vector3.Distance(p.transform.position, transform.position)), players);
 		GameObject closestPlayer;
-		// The first tagged player is used, not the nearest, and an empty array throws here.
 		closestPlayer = players[0];
 		float dist;
 		dist = Vector3.Distance(closestPlayer.transform.position, transform.position);

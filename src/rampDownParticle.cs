@@ -3,6 +3,12 @@ using UnityEngine;
 
 [Serializable]
 public partial class rampDownParticle : MonoBehaviour {
+	public float delayTime;
+	public float delayPlusTime;
+	public float rampDownTime;
+	private float origMinEmission;
+	private float origMaxEmission;
+	private float origRampDownTime;
 
 	public rampDownParticle () {
 		rampDownTime = 1;
@@ -11,6 +17,7 @@ public partial class rampDownParticle : MonoBehaviour {
 	public virtual void Start () {
 		origMinEmission = particleEmitter.minEmission;
 		origMaxEmission = particleEmitter.maxEmission;
+		origRampDownTime = rampDownTime;
 		// Emission stays off until the delay runs out.
 		particleEmitter.emit = false;
 	}
@@ -23,10 +30,8 @@ public partial class rampDownParticle : MonoBehaviour {
 			particleEmitter.emit = true;
 
 		if ((delayTime + delayPlusTime) <= 0) {
-			// Emission is scaled by rampDownTime, starting at 1, so a field left at 1 gives one
-			// second from full rate to zero.
-			particleEmitter.minEmission = (origMinEmission * rampDownTime);
-			particleEmitter.maxEmission = (origMaxEmission * rampDownTime);
+			particleEmitter.minEmission = (origMinEmission * rampDownTime / origRampDownTime);
+			particleEmitter.maxEmission = (origMaxEmission * rampDownTime / origRampDownTime);
 
 			rampDownTime -= Time.deltaTime;
 
